@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+
+namespace Power_Timer
+{
+    static class Program
+    {
+        /// <summary>
+        /// This instance is the one whose timer gbtnRestart_Click stops, and Application.Run below
+        /// is given no form, so nothing here shows it.
+        /// </summary>
+        public static frmMain frm = new frmMain();
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // With no main form passed, the message loop ends only when Application.ExitThread is
+            // called.
+            Application.Run();
+        }
+    }
+}
