@@ -6,8 +6,8 @@ namespace Power_Timer
     static class Program
     {
         /// <summary>
-        /// This instance is the one whose timer gbtnRestart_Click stops, and Application.Run below
-        /// is given no form, so nothing here shows it.
+        /// This instance is the one whose timer gbtnRestart_Click stops; Main shows it before
+        /// Application.Run, which is given no form.
         /// </summary>
         public static frmMain frm = new frmMain();
         /// <summary>
@@ -18,6 +18,7 @@ namespace Power_Timer
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            frm.Show();
             // With no main form passed, the message loop ends only when Application.ExitThread is
             // called.
             Application.Run();
