@@ -341,6 +341,10 @@ namespace Power_Timer
             {
                 #region Operations
                 Operations();
+                // Operations may have started the countdown over from the text boxes.
+                hour = Convert.ToByte(hourForTimer);
+                minute = Convert.ToByte(minuteForTimer);
+                second = Convert.ToByte(secondForTimer);
                 #endregion Operations
             }
             else
