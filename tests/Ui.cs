@@ -18,7 +18,7 @@ namespace Power_Timer.Tests
     /// </summary>
     static class Ui
     {
-        public static readonly string Stubs = FindStubs();
+        private static readonly string Stubs = FindStubs();
         public static string LogPath;
 
         static Ui()

@@ -50,10 +50,9 @@ namespace Glass
         {
             Graphics g = e.Graphics;
             Rectangle outer = new Rectangle(0, 0, Width - 1, Height - 1);
-            g.Clear(Parent != null ? Parent.BackColor : BackColor);
             using (Brush back = new SolidBrush(BackColor))
             {
-                g.FillRectangle(back, outer);
+                g.FillRectangle(back, ClientRectangle);
             }
             // The glow fills the lower half, stronger while the pointer is over an enabled button.
             Rectangle glow = new Rectangle(1, Height / 2, Width - 2, Height - Height / 2 - 1);
