@@ -22,6 +22,8 @@ namespace Power_Timer
             // With no main form passed, the message loop ends only when Application.ExitThread is
             // called.
             Application.Run();
+            // Mono's NotifyIcon(IContainer) doesn't join components: hide it before its finalizer runs.
+            frm.notifyIcon.Visible = false;
         }
     }
 }
