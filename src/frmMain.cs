@@ -224,6 +224,13 @@ namespace Power_Timer
                 {
                     txtSecond.Text = "00";
                 }
+                // A pasted value that is no number would make the first tick's Convert.ToByte throw.
+                if (!byte.TryParse(txtHour.Text, out _) || !byte.TryParse(txtMinute.Text, out _) || !byte.TryParse(txtSecond.Text, out _))
+                {
+                    MessageBox.Show("ساعت، دقیقه و ثانیه را به صورت عدد وارد کنید", "Power Timer", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    txtHour.Focus();
+                    return;
+                }
 
                 // Locking the operation group stops the target time or operation from changing
                 // while counting.
@@ -330,7 +337,7 @@ namespace Power_Timer
         private void timer_Tick(object sender, EventArgs e)
         {
             // The countdown state lives as strings between ticks, so each tick parses them back to
-            // numbers; a value outside 0..255 makes Convert.ToByte throw.
+            // numbers; the start refuses a box that Convert.ToByte can't read.
             byte hour = Convert.ToByte(hourForTimer);
             byte minute = Convert.ToByte(minuteForTimer);
             byte second = Convert.ToByte(secondForTimer);

@@ -45,6 +45,20 @@ namespace Power_Timer.Tests
         }
 
         [Fact]
+        public void StartRefusesAPastedTimeThatIsNoNumber()
+        {
+            Ui.Run(main =>
+            {
+                List<string> asked = Ui.WhenDialog(DialogResult.OK);
+                Start(main, "00", "00", "ab");
+                Assert.Equal(new[] { "Power Timer" }, asked);
+                Assert.False(main.timer.Enabled);
+                Assert.Equal("شروع", main.gbtnStart_Stop.Text);
+                Assert.True(Ui.Get<GroupBox>(main, "grbOperations").Enabled);
+            });
+        }
+
+        [Fact]
         public void CountdownBorrowsFromHoursAndMinutesAndEmptyBoxesAreZero()
         {
             Ui.Run(main =>
