@@ -541,10 +541,18 @@ namespace Power_Timer
                 bool Check = false;
                 foreach (Process aProcess in Process.GetProcesses())
                 {
-                    if (FileName == aProcess.ProcessName)
+                    // Under Mono the name is read only here, and a process that has ended since the
+                    // list was taken throws.
+                    try
                     {
-                        Check = true;
-                        break;
+                        if (FileName == aProcess.ProcessName)
+                        {
+                            Check = true;
+                            break;
+                        }
+                    }
+                    catch (InvalidOperationException)
+                    {
                     }
                 }
                 if (Check)
