@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace Power_Timer
@@ -18,7 +17,22 @@ namespace Power_Timer
         public frmFileName()
         {
             InitializeComponent();
-            cobFileName.Items.AddRange(Process.GetProcesses().Select(p => p.ProcessName).Distinct().ToArray());
+            foreach (Process aProcess in Process.GetProcesses())
+            {
+                // As in frmMain.Operations: under Mono a process that has ended since the list was
+                // taken throws when its name is read.
+                try
+                {
+                    string name = aProcess.ProcessName;
+                    if (!cobFileName.Items.Contains(name))
+                    {
+                        cobFileName.Items.Add(name);
+                    }
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }
         }
 
         private void gbtnOK_Click(object sender, EventArgs e)
