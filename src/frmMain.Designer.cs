@@ -1,4 +1,3 @@
-using System;
 namespace Power_Timer
 {
     partial class frmMain
