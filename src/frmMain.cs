@@ -422,10 +422,9 @@ namespace Power_Timer
 
         private void notifyIcon_MouseClick(object sender, MouseEventArgs e)
         {
-            string btn = e.Button.ToString();
             // Only a left click shows the window; a right click leaves the tray menu to the
             // context strip.
-            if (btn == "Left")
+            if (e.Button == MouseButtons.Left)
             {
                 نمایشپنجرهاصلیToolStripMenuItem_Click(sender, e);
             }
