@@ -389,15 +389,15 @@ namespace Power_Timer
 
             /// Add Zero In Front Of One Dig Num
 
-            if (Convert.ToInt32(hourForTimer) <= 9)
+            if (hour <= 9)
             {
                 hourForTimer = "0" + hourForTimer;
             }
-            if (Convert.ToInt32(minuteForTimer) <= 9)
+            if (minute <= 9)
             {
                 minuteForTimer = "0" + minuteForTimer;
             }
-            if (Convert.ToInt32(secondForTimer) <= 9)
+            if (second <= 9)
             {
                 secondForTimer = "0" + secondForTimer;
             }
